@@ -1,7 +1,9 @@
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+
 namespace Chargle.Views
 {
-    public sealed partial class RulesPage : 
-        global::Microsoft.UI.Xaml.Controls.Page
+    public sealed partial class RulesPage : Page
     {
         public RulesPage()
         {
@@ -9,7 +11,7 @@ namespace Chargle.Views
         }
 
         public Chargle.ViewModels.MainViewModel Vm => App.Current.ViewModel;
-        public Microsoft.UI.Xaml.Visibility ShowIfText(string value) => string.IsNullOrWhiteSpace(value) ? Microsoft.UI.Xaml.Visibility.Collapsed : Microsoft.UI.Xaml.Visibility.Visible;
+        public Visibility ShowIfText(string value) => string.IsNullOrWhiteSpace(value) ? Visibility.Collapsed : Visibility.Visible;
         public bool Not(bool value) => !value;
     }
 }
